@@ -1,0 +1,51 @@
+using UnityEngine;
+
+public class finishdrift2 : MonoBehaviour {
+	public static float maxdrift = 300;
+	/// <summary>
+	/// Stored boxed, so only a boxed int 4 passes the check, not 4f or 4L.
+	/// </summary>
+	public static object point;
+	public AudioSource audio1;
+	public GameObject complete;
+	public GameObject completeturk;
+	public GameObject failed;
+	public GameObject failedturk;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	}
+	
+	void OnTriggerEnter (Collider nesne){
+	if (nesne.gameObject.tag == "finish")
+	if (object.Equals(point, 4))
+		finish ();
+	else
+		basarisiz ();
+	}
+	
+	void finish() {
+	if (PlayerPrefs.GetInt("dil")==2)
+	complete.active = true;
+	else
+	completeturk.active = true;
+	rigidbody.isKinematic = true;
+	audio1.Play();
+	}
+	
+	void drift (){
+	// Boxes an int, which is the type the finish check requires.
+	point = 4;
+	}
+	void basarisiz ()
+	{
+		if (PlayerPrefs.GetInt("dil")==2)
+	failed.active = true;
+	else
+	failedturk.active = true;
+	rigidbody.isKinematic = true;
+	}
+}

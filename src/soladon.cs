@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class soladon : MonoBehaviour {
+	
+void OnMouseOver(){
+
+if(Input.GetButton("Fire1")){
+// Holding Fire1 over this button steers -1; releasing or leaving resets steering to 0.
+arabaSurus.don = -1;
+}
+else{
+arabaSurus.don = 0;
+
+
+}
+	}
+	
+void OnMouseExit(){
+
+arabaSurus.don = 0;
+
+	}
+
+	}
