@@ -28,7 +28,7 @@ public class arabasurusdrift : MonoBehaviour
 	private float yavaslamaHizi = 500f;
 	private bool elFreni = false;
 	/// <summary>
-	/// Static and only read here. The dial and engine pitch both use it.
+	/// Static; set from the wheels each physics step. The dial and engine pitch both use it.
 	/// </summary>
 	public static float currentSpeed;
 	// GUI Properties
@@ -100,6 +100,32 @@ public class arabasurusdrift : MonoBehaviour
 			icKamera.enabled = false;
 			disKamera.enabled = true;
 			}
+	}
+	
+	void FixedUpdate()
+	{
+		// km/h from the front-left wheel, driven as arabaSurus drives.
+		currentSpeed = 2 * Mathf.PI * FLWheel.radius * FLWheel.rpm * 60 / 1000;
+		arabaSurus.TekerSur(FLWheel, FRWheel, BLWheel, BRWheel, git, don, motorGuc, maxSpeed, yavaslamaHizi, currentSpeed);
+		// The handbrake locks the rear wheels; its sound starts as it goes on.
+		if (frenle && !elFreni)
+		frenses.Play();
+		elFreni = frenle;
+		if (elFreni)
+		{
+			BLWheel.brakeTorque = yavaslamaHizi * 10;
+			BRWheel.brakeTorque = yavaslamaHizi * 10;
+			if (currentSpeed != 0)
+			{
+				bool eksik = drift < finishdrift2.maxdrift;
+				drift += Mathf.Abs(currentSpeed) * Time.deltaTime;
+				drifttext.text = ((int)drift).ToString();
+				// Sent once, on the step that reaches the level's target.
+				if (eksik && drift >= finishdrift2.maxdrift)
+				SendMessage("drift");
+			}
+		}
+		EngineSound();
 	}
 	
 	void TekerDondur()

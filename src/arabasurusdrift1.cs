@@ -96,6 +96,32 @@ public class arabasurusdrift1 : MonoBehaviour
 			}
 	}
 	
+	void FixedUpdate()
+	{
+		// km/h from the front-left wheel, driven as arabaSurus drives.
+		currentSpeed = 2 * Mathf.PI * FLWheel.radius * FLWheel.rpm * 60 / 1000;
+		arabaSurus.TekerSur(FLWheel, FRWheel, BLWheel, BRWheel, git, don, motorGuc, maxSpeed, yavaslamaHizi, currentSpeed);
+		// The handbrake locks the rear wheels; its sound starts as it goes on.
+		if (frenle && !elFreni)
+		frenses.Play();
+		elFreni = frenle;
+		if (elFreni)
+		{
+			BLWheel.brakeTorque = yavaslamaHizi * 10;
+			BRWheel.brakeTorque = yavaslamaHizi * 10;
+			if (currentSpeed != 0)
+			{
+				bool eksik = drift < finishdrift.maxdrift;
+				drift += Mathf.Abs(currentSpeed) * Time.deltaTime;
+				drifttext.text = ((int)drift).ToString();
+				// Sent once, on the step that reaches the level's target.
+				if (eksik && drift >= finishdrift.maxdrift)
+				SendMessage("drift");
+			}
+		}
+		EngineSound();
+	}
+	
 	void TekerDondur()
 	{
 		// Degrees per frame are rpm/120*360*dt. For example, 60 rpm at dt 0.02 gives 3.6. All four

@@ -26,7 +26,7 @@ public class arabasurusvideo : MonoBehaviour
 	private float yavaslamaHizi = 500f;
 	private bool elFreni = false;
 	/// <summary>
-	/// Static and only read here. The dial and engine pitch both use it.
+	/// Static; set from the wheels each physics step. The dial and engine pitch both use it.
 	/// </summary>
 	public static float currentSpeed;
 	// GUI Properties
@@ -102,6 +102,13 @@ public class arabasurusvideo : MonoBehaviour
 			icKamera.enabled = false;
 			disKamera.enabled = true;
 			}
+	}
+	
+	void FixedUpdate()
+	{
+		// km/h from the front-left wheel, as arabaSurus computes it.
+		currentSpeed = 2 * Mathf.PI * FLWheel.radius * FLWheel.rpm * 60 / 1000;
+		EngineSound();
 	}
 	
 	void TekerDondur()

@@ -13,9 +13,8 @@ public class geri : MonoBehaviour
     public float page = 1;
     
     public void OnMouseDown() {
-        // The step runs only while page is below zero, so from the starting value of 1 a click
-        // changes nothing.
-        if (!(page >= 0)) {
+        // Steps back one page and stops at page 1, as prevpage does.
+        if (page > 1) {
             page -= 1;
         }
     }

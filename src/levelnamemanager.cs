@@ -210,5 +210,10 @@ public class levelnamemanager : MonoBehaviour
             pic.texture = pic22;
             playlevel.levelcode = 22;
         }
+        // Finishing level N saves score N + 1, so a level is open up to the saved score; level 1
+        // always is.
+        bool open = level == 1 || level <= PlayerPrefs.GetInt("score");
+        play.active = open;
+        locked.enabled = !open;
     }
 }
