@@ -13,6 +13,8 @@ public class finishdrift2 : MonoBehaviour {
 	public GameObject failedturk;
 	// Use this for initialization
 	void Start () {
+	// Static values survive scene loads, so a won drift is cleared here.
+	point = null;
 	}
 	
 	// Update is called once per frame

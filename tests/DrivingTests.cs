@@ -199,6 +199,10 @@ public class DrivingTests : Host
 		Send(first, "drift");
 		Send(first, "OnTriggerEnter", Hit("bitis", "finish"));
 		Assert.True(first.completeturk.active);
+		var replay = Make<finishdrift>();
+		Send(replay, "Start");
+		Send(replay, "OnTriggerEnter", Hit("bitis", "finish"));
+		Assert.True(replay.failedturk.active);
 
 		var second = Make<finishdrift2>();
 		Send(second, "OnTriggerEnter", Hit("bitis", "finish"));
@@ -206,6 +210,10 @@ public class DrivingTests : Host
 		Send(second, "drift");
 		Send(second, "OnTriggerEnter", Hit("bitis", "finish"));
 		Assert.True(second.completeturk.active);
+		var replay2 = Make<finishdrift2>();
+		Send(replay2, "Start");
+		Send(replay2, "OnTriggerEnter", Hit("bitis", "finish"));
+		Assert.True(replay2.failedturk.active);
 	}
 
 	[Fact]
