@@ -124,12 +124,12 @@ public class arabasurusdrift1 : MonoBehaviour
 	
 	void TekerDondur()
 	{
-		// Degrees per frame are rpm/120*360*dt. For example, 60 rpm at dt 0.02 gives 3.6. All four
+		// Degrees per frame are rpm/60*360*dt. For example, 60 rpm at dt 0.02 gives 7.2. All four
 		// tires use FLWheel's rpm.
-		FL.Rotate(FLWheel.rpm/120 * 360 * Time.deltaTime, 0f, 0f);
-		FR.Rotate(FLWheel.rpm/120 * 360 * Time.deltaTime, 0f, 0f);
-		BL.Rotate(FLWheel.rpm/120 * 360 * Time.deltaTime, 0f, 0f);
-		BR.Rotate(FLWheel.rpm/120 * 360 * Time.deltaTime, 0f, 0f);
+		FL.Rotate(FLWheel.rpm/60 * 360 * Time.deltaTime, 0f, 0f);
+		FR.Rotate(FLWheel.rpm/60 * 360 * Time.deltaTime, 0f, 0f);
+		BL.Rotate(FLWheel.rpm/60 * 360 * Time.deltaTime, 0f, 0f);
+		BR.Rotate(FLWheel.rpm/60 * 360 * Time.deltaTime, 0f, 0f);
 	}
 	
 	void DireksiyonTeker()

@@ -7,9 +7,8 @@ public class menuexit : MonoBehaviour {
 	
 	}
 	
-	// Update is called once per frame
-	void Update () {
-		// GetMouseButton stays true while the left button is held, not only on the press.
+	// Called on a click on this object only, not on a click elsewhere on the menu.
+	void OnMouseDown () {
 		if (Input.GetMouseButton(0))
 		Application.Quit();
 	}

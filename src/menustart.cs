@@ -7,9 +7,8 @@ public class menustart : MonoBehaviour {
 	
 	}
 	
-	// Update is called once per frame
-	void Update () {
-		// True on every frame the left button is held. The first such frame loads build index 1.
+	// Called once per click on this object only, not on a click elsewhere on the menu.
+	void OnMouseDown () {
 		if (Input.GetMouseButton(0))
 		Application.LoadLevel(1);
 	}

@@ -33,9 +33,8 @@ public class serit : MonoBehaviour {
 
  if(nesne.gameObject.tag == "finish") // bitiş noktası için özel bir tag atamalısın
  {
- // Each correct sign entry adds 1, and re-entering a sign counts again; six correct entries are
- // needed.
- if(point == 6 && seritdurum == "sag")
+ // Each of the three signs adds 1 when passed in its lane; re-entering a sign counts again.
+ if(point == 3 && seritdurum == "sag")
  {
  finish();
  }

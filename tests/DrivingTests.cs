@@ -226,7 +226,7 @@ public class DrivingTests : Host
 		Send(manual, "Update");
 		Send(manual, "FixedUpdate");
 		Send(manual, "OnGUI");
-		Assert.Equal(3.6f, manual.BL.localEulerAngles.x, 3);
+		Assert.Equal(7.2f, manual.BL.localEulerAngles.x, 3);
 		Assert.Equal(30, manual.FR.localEulerAngles.y);
 		Assert.Equal(3, manual.BRParticle.transform.position.z);
 		Assert.Equal(40 + arabasurusmanuel.currentSpeed, Pointer(manual.guiSpeedPointer), 2);

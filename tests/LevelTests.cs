@@ -35,7 +35,6 @@ public class LevelTests : Host
 		{
 			Send(level, "OnTriggerEnter", Hit("serit", lane));
 			Send(level, "OnTriggerEnter", Hit(sign));
-			Send(level, "OnTriggerEnter", Hit(sign));
 		}
 		Assert.Same(level.sagserit, level.tabela.texture);
 		Send(level, "OnTriggerEnter", Hit("serit", "sagserit"));

@@ -68,11 +68,12 @@ public class MenuTests : Host
 		Assert.Equal("info", Application.loadedLevelName);
 		Assert.True(loadingmanager.loading);
 
+		// A click elsewhere on the menu does not start.
 		var menu = Make<menustart>();
-		Send(menu, "Update");
-		Assert.Equal(-1, Application.loadedLevel);
 		Input.heldMouseButtons.Add(0);
 		Send(menu, "Update");
+		Assert.Equal(-1, Application.loadedLevel);
+		Send(menu, "OnMouseDown");
 		Assert.Equal(1, Application.loadedLevel);
 
 		Send(Make<home>(), "OnMouseDown");
@@ -88,10 +89,10 @@ public class MenuTests : Host
 	public void QuitButtonsAskTheApplicationToQuit()
 	{
 		var exit = Make<menuexit>();
-		Send(exit, "Update");
-		Assert.False(Application.quitAsked);
 		Input.heldMouseButtons.Add(0);
 		Send(exit, "Update");
+		Assert.False(Application.quitAsked);
+		Send(exit, "OnMouseDown");
 		Assert.True(Application.quitAsked);
 
 		Application.quitAsked = false;
