@@ -23,8 +23,7 @@ public class ParkingZone : MonoBehaviour {
 	 /// </summary>
 	 void Update()
 {
- var z = true;	
- if(park1 == z && park2 == z && park3 == z && park4 == z){finish();}
+ if(park1 && park2 && park3 && park4){finish();}
 
 }
 

@@ -80,11 +80,9 @@ public class arabasurusdrift1 : MonoBehaviour
 		BLParticle.transform.position = BL.position;
 		BRParticle.transform.position = BR.position;	
 		
-		bool kam = true;
-		
 		// Runs every frame, so exactly one of icKamera and disKamera stays enabled, as camdegis.ba
 		// decides.
-		if (camdegis.ba == kam)
+		if (camdegis.ba)
 			{
 			icKamera.enabled = true;
 			disKamera.enabled = false;

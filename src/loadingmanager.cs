@@ -23,8 +23,7 @@ public class loadingmanager : MonoBehaviour
 
     public void OnGUI()
     {
-        bool x = true;
-        if (loading == x)
+        if (loading)
         {
             // When dil is 2, loadingekran is shown. Any other value, including an unset key that
             // reads 0, shows loadingekranturk.

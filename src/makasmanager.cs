@@ -24,11 +24,10 @@ public GameObject failed;
     IEnumerator arabagit(){
 	
 	// Example: a car at z = 10 is placed at z = 7 in one step.
-	float x = araba.transform.position.z - 3;
-	Vector3 y =  araba.transform.position;
-	y.z = x;
+	Vector3 konum = araba.transform.position;
+	konum.z -= 3;
 
-	araba.transform.position= y;
+	araba.transform.position= konum;
 
 	yield return new WaitForSeconds(0.2f);
 	
