@@ -3,10 +3,7 @@ using UnityEngine;
 public class finishdrift : MonoBehaviour {
 	public static float maxdrift = 150;
 	public AudioSource audio1;
-	/// <summary>
-	/// Stored boxed, so only a boxed int 4 passes the check, not 4f or 4L.
-	/// </summary>
-	public static object point;
+	public static int point;
 	public GameObject complete;
 	public GameObject completeturk;
 	public GameObject failed;
@@ -14,7 +11,7 @@ public class finishdrift : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 	// Static values survive scene loads, so a won drift is cleared here.
-	point = null;
+	point = 0;
 	}
 	
 	// Update is called once per frame
@@ -23,7 +20,7 @@ public class finishdrift : MonoBehaviour {
 	
 	void OnTriggerEnter (Collider nesne){
 	if (nesne.gameObject.tag == "finish")
-	if (object.Equals(point, 4))
+	if (point == 4)
 		finish ();
 	else
 		basarisiz ();
@@ -39,7 +36,6 @@ public class finishdrift : MonoBehaviour {
 	}
 	
 	void drift (){
-	// Boxes an int, which is the type the finish check requires.
 	point = 4;
 	}
 	

@@ -2,10 +2,7 @@ using UnityEngine;
 
 public class finishdrift2 : MonoBehaviour {
 	public static float maxdrift = 300;
-	/// <summary>
-	/// Stored boxed, so only a boxed int 4 passes the check, not 4f or 4L.
-	/// </summary>
-	public static object point;
+	public static int point;
 	public AudioSource audio1;
 	public GameObject complete;
 	public GameObject completeturk;
@@ -14,7 +11,7 @@ public class finishdrift2 : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 	// Static values survive scene loads, so a won drift is cleared here.
-	point = null;
+	point = 0;
 	}
 	
 	// Update is called once per frame
@@ -23,7 +20,7 @@ public class finishdrift2 : MonoBehaviour {
 	
 	void OnTriggerEnter (Collider nesne){
 	if (nesne.gameObject.tag == "finish")
-	if (object.Equals(point, 4))
+	if (point == 4)
 		finish ();
 	else
 		basarisiz ();
@@ -39,7 +36,6 @@ public class finishdrift2 : MonoBehaviour {
 	}
 	
 	void drift (){
-	// Boxes an int, which is the type the finish check requires.
 	point = 4;
 	}
 	void basarisiz ()

@@ -153,7 +153,7 @@ public class DrivingTests : Host
 		Time.deltaTime = 1;
 		Send(car, "FixedUpdate");
 		Send(car, "FixedUpdate");
-		Assert.Null(finishdrift.point);
+		Assert.Equal(0, finishdrift.point);
 		Send(car, "FixedUpdate");
 		Assert.Equal("180", car.drifttext.text);
 		Assert.Equal(4, finishdrift.point);
@@ -184,7 +184,7 @@ public class DrivingTests : Host
 		Send(car, "FixedUpdate");
 		Send(car, "FixedUpdate");
 		Assert.True(car.BRWheel.brakeTorque > 0);
-		Assert.Null(finishdrift2.point);
+		Assert.Equal(0, finishdrift2.point);
 		Send(car, "FixedUpdate");
 		Assert.Equal(330, car.drift, 2);
 		Assert.Equal(4, finishdrift2.point);

@@ -34,7 +34,7 @@ public abstract class Host
 		arabaSurus.git = arabaSurus.don = 0;
 		arabasurusdrift.git = arabasurusdrift1.git = arabasurusdrift1.don = 0;
 		arabasurusdrift.frenle = arabasurusdrift1.frenle = false;
-		finishdrift.point = finishdrift2.point = null;
+		finishdrift.point = finishdrift2.point = 0;
 	}
 
 	/// <summary>
