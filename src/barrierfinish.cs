@@ -30,8 +30,8 @@ public class barrierfinish : MonoBehaviour {
 		}
 	}
 
-	void OnTriggerEnter(Collider nesnee){
-		if (nesnee.gameObject.tag == "finish"){
+	void OnTriggerEnter(Collider nesne){
+		if (nesne.gameObject.tag == "finish"){
 		// 45 or more points completes the level. 44 or fewer fails it.
 		if (barriercount >= 45)
 		finish();

@@ -9,7 +9,6 @@ using UnityEngine;
 public class finishlevelramp2 : MonoBehaviour
 {
     public AudioSource audio1;
-    [NonSerialized]
     public static int point = 0;
     public Texture2D point1;
     public Texture2D point2;
@@ -27,30 +26,30 @@ public class finishlevelramp2 : MonoBehaviour
     }
     
     public void Update() {
-        if (finishlevelramp2.point == 1) {
+        if (point == 1) {
             pointer.texture = point1;
         }
-        if (finishlevelramp2.point == 2) {
+        if (point == 2) {
             pointer.texture = point2;
         }
-        if (finishlevelramp2.point == 3) {
+        if (point == 3) {
             pointer.texture = point3;
         }
-        if (finishlevelramp2.point == 4) {
+        if (point == 4) {
             pointer.texture = point4;
         }
         // Points five to eight reuse the same four textures on the second gauge, so the first
         // gauge stays on its last image.
-        if (finishlevelramp2.point == 5) {
+        if (point == 5) {
             pointer2.texture = point1;
         }
-        if (finishlevelramp2.point == 6) {
+        if (point == 6) {
             pointer2.texture = point2;
         }
-        if (finishlevelramp2.point == 7) {
+        if (point == 7) {
             pointer2.texture = point3;
         }
-        if (finishlevelramp2.point == 8) {
+        if (point == 8) {
             pointer2.texture = point4;
         }
     }
@@ -59,7 +58,7 @@ public class finishlevelramp2 : MonoBehaviour
     {
         if (nesne.gameObject.tag == "finish") {
             // Only an exact count of eight passes; fewer or more fails.
-            if (finishlevelramp2.point == 8) {
+            if (point == 8) {
                 this.finish();
             }
             else {
@@ -69,8 +68,8 @@ public class finishlevelramp2 : MonoBehaviour
         if (nesne.gameObject.tag == "point") {
             // The point object is destroyed before counting so the same trigger cannot be
             // collected twice.
-            UnityEngine.Object.Destroy(nesne.gameObject);
-            finishlevelramp2.point++;
+            Destroy(nesne.gameObject);
+            point++;
         }
     }
     
