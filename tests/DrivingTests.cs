@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 11 to 14 and 18, 19: the cars, their buttons, and the levels that read their speed or drift.
+/// The cars, their buttons, and the levels that read their speed or drift.
 /// </summary>
 public class DrivingTests : Host
 {

@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 15 to 17 and 20 to 28: what a level counts, how it ends, and what it saves.
+/// What a level counts, how it ends, and what it saves.
 /// </summary>
 public class LevelTests : Host
 {

@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 1 to 10: from the splash through the menus to a level's start.
+/// From the splash through the menus to a level's start.
 /// </summary>
 public class MenuTests : Host
 {
